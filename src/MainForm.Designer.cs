@@ -43,7 +43,7 @@ namespace LibraryManagementSystem
             labelMain.AutoSize = true;
             labelMain.Font = new Font("Segoe UI", 16.2F, FontStyle.Bold);
             labelMain.ForeColor = Color.FromArgb(0, 122, 204);
-            labelMain.Location = new Point(61, 31);
+            labelMain.Location = new Point(45, 31);
             labelMain.Name = "labelMain";
             labelMain.Size = new Size(378, 38);
             labelMain.TabIndex = 0;
