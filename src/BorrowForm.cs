@@ -85,7 +85,8 @@ namespace LibraryManagementSystem
                                    b.borrow_date, b.due_date 
                                    FROM borrow b 
                                    JOIN members m ON b.member_id = m.member_id 
-                                   JOIN books bk ON b.book_id = bk.book_id";
+                                   JOIN books bk ON b.book_id = bk.book_id
+                                   WHERE NOT EXISTS (SELECT 1 FROM returns r WHERE r.borrow_id = b.borrow_id)";
                     using (MySqlCommand cmd = new MySqlCommand(query, conn))
                     using (MySqlDataAdapter adapter = new MySqlDataAdapter(cmd))
                     {

@@ -42,8 +42,8 @@ namespace LibraryManagementSystem
         }
 
         /// <summary>
-        /// Lists every row still in the borrow table, with a due date 14 days after borrowing and a
-        /// fine preview. Returned loans drop out because the return deletes their borrow row.
+        /// Lists every loan that has no row in returns yet, with a due date 14 days after borrowing
+        /// and a fine preview.
         /// </summary>
         private void LoadBorrowedBooks()
         {
@@ -54,7 +54,8 @@ namespace LibraryManagementSystem
                                DATE_ADD(b.borrow_date, INTERVAL 14 DAY) as due_date
                                FROM borrow b 
                                INNER JOIN members m ON b.member_id = m.member_id 
-                               INNER JOIN books bk ON b.book_id = bk.book_id";
+                               INNER JOIN books bk ON b.book_id = bk.book_id
+                               WHERE NOT EXISTS (SELECT 1 FROM returns r WHERE r.borrow_id = b.borrow_id)";
 
                 command = new MySqlCommand(query, connection);
                 reader = command.ExecuteReader();
@@ -105,8 +106,7 @@ namespace LibraryManagementSystem
             {
                 connection.Open();
                 // Shows only the ten newest returns. Member and book are found through the borrow
-                // row, so once that row is deleted these subqueries give NULL and the name and
-                // title cells stay empty.
+                // row, which the return keeps.
                 string query = @"SELECT r.return_id, r.borrow_id, r.return_date, r.fine_amount, r.remarks,
                                 (SELECT m.name FROM members m 
                                  INNER JOIN borrow b ON m.member_id = b.member_id 
@@ -179,7 +179,7 @@ namespace LibraryManagementSystem
                     MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                 {
                     connection.Open();
-                    // All four statements below share this transaction, so a return is either
+                    // All the statements below share this transaction, so a return is either
                     // fully recorded or not recorded at all.
                     transaction = connection.BeginTransaction();
 
@@ -189,8 +189,6 @@ namespace LibraryManagementSystem
                         string getBookId = "SELECT book_id FROM borrow WHERE borrow_id = @borrowId";
                         command = new MySqlCommand(getBookId, connection, transaction);
                         command.Parameters.AddWithValue("@borrowId", borrowId);
-                        // The book id is read before the borrow row is deleted further down; after
-                        // that delete it could no longer be looked up.
                         int bookId = Convert.ToInt32(command.ExecuteScalar());
 
                         // Insert into returns table
@@ -205,8 +203,8 @@ namespace LibraryManagementSystem
                         command.Parameters.AddWithValue("@remarks", remarks ?? string.Empty); // Ensure remarks is not null
 
                         int rowsAffected = command.ExecuteNonQuery();
-                        // Each write must touch at least one row; an update or delete that matches
-                        // nothing is treated as failure so the whole return is rolled back.
+                        // Each write must touch at least one row; an update that matches nothing
+                        // is treated as failure so the whole return is rolled back.
                         if (rowsAffected == 0)
                         {
                             throw new Exception("Failed to insert into returns table - no rows affected");
@@ -237,17 +235,6 @@ namespace LibraryManagementSystem
                         if (rowsAffected == 0)
                         {
                             throw new Exception("Failed to update book status");
-                        }
-
-                        // Delete from borrow table
-                        string deleteBorrow = "DELETE FROM borrow WHERE borrow_id = @borrowId";
-                        command = new MySqlCommand(deleteBorrow, connection, transaction);
-                        command.Parameters.AddWithValue("@borrowId", borrowId);
-                        
-                        rowsAffected = command.ExecuteNonQuery();
-                        if (rowsAffected == 0)
-                        {
-                            throw new Exception("Failed to delete from borrow table");
                         }
 
                         transaction.Commit();
