@@ -51,6 +51,11 @@ namespace LibraryManagementSystem.Tests
         /// </summary>
         public static List<string> Press(Control parent, string buttonName, Action<Form> inspect = null)
         {
+            return Press(Find<Button>(parent, buttonName), inspect);
+        }
+
+        public static List<string> Press(Button button, Action<Form> inspect = null)
+        {
             var messages = new List<string>();
             var handled = new HashSet<Form>();
             Exception failure = null;
@@ -80,7 +85,7 @@ namespace LibraryManagementSystem.Tests
             timer.Start();
             try
             {
-                Find<Button>(parent, buttonName).PerformClick();
+                button.PerformClick();
             }
             finally
             {
