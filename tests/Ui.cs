@@ -57,7 +57,8 @@ namespace LibraryManagementSystem.Tests
         public static List<string> Press(Button button, Action<Form> inspect = null)
         {
             var messages = new List<string>();
-            var handled = new HashSet<Form>();
+            // Forms already open, such as the dialog of an outer Press, are left alone.
+            var handled = new HashSet<Form>(Application.OpenForms.Cast<Form>());
             Exception failure = null;
             var timer = new System.Windows.Forms.Timer { Interval = 100 };
             timer.Tick += (s, e) =>
