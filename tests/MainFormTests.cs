@@ -6,11 +6,6 @@ namespace LibraryManagementSystem.Tests
 {
     public class MainFormTests
     {
-        private static DataGridView Grid(Form form, string name)
-        {
-            return Ui.Find<DataGridView>(form, name);
-        }
-
         [Fact]
         public void Each_button_opens_its_form_filled_from_database()
         {
@@ -30,9 +25,9 @@ namespace LibraryManagementSystem.Tests
                     }));
                 }
                 Opens<BorrowForm>("btnBorrowBook", form => Ui.Find<ComboBox>(form, "cmbMemName").Text);
-                Opens<ReturnForm>("btnReturnBook", form => Grid(form, "dgvBorrowBook").Rows[0].Cells["member_name"].Value);
-                Opens<FinesForm>("btnFines", form => Grid(form, "dgvFines").Rows[0].Cells["memberName"].Value);
-                Opens<ReportsForm>("btnReports", form => Grid(form, "dgvTransactions").Rows[0].Cells["MemberName"].Value);
+                Opens<ReturnForm>("btnReturnBook", form => Ui.Find<DataGridView>(form, "dgvBorrowBook").Rows[0].Cells["member_name"].Value);
+                Opens<FinesForm>("btnFines", form => Ui.Find<DataGridView>(form, "dgvFines").Rows[0].Cells["memberName"].Value);
+                Opens<ReportsForm>("btnReports", form => Ui.Find<DataGridView>(form, "dgvTransactions").Rows[0].Cells["MemberName"].Value);
                 main.Dispose();
             });
         }

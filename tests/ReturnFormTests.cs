@@ -11,11 +11,6 @@ namespace LibraryManagementSystem.Tests
             Db.Reset();
         }
 
-        private static DataGridView Grid(Form form, string name)
-        {
-            return Ui.Find<DataGridView>(form, name);
-        }
-
         [Fact]
         public void On_time_return_records_no_fine_and_moves_loan_to_returned_list()
         {
@@ -24,13 +19,13 @@ namespace LibraryManagementSystem.Tests
             {
                 var form = new ReturnForm();
                 form.Show();
-                var current = Grid(form, "dgvBorrowBook");
+                var current = Ui.Find<DataGridView>(form, "dgvBorrowBook");
                 current.Rows[0].Selected = true;
                 Ui.Find<ComboBox>(form, "cmbRemarks").Text = "Good condition";
                 Assert.Equal(new[] { "Are you sure you want to return this book?", "Book returned successfully!" },
                     Ui.Press(form, "btnReturnBook"));
                 Assert.Equal(0, current.Rows.Count);
-                DataGridViewRow returned = Assert.Single(Grid(form, "dgvReturnBook").Rows.Cast<DataGridViewRow>());
+                DataGridViewRow returned = Assert.Single(Ui.Find<DataGridView>(form, "dgvReturnBook").Rows.Cast<DataGridViewRow>());
                 Assert.Equal("Alice", returned.Cells["return_member_name"].Value);
                 Assert.Equal("Dune", returned.Cells["return_book_title"].Value);
                 Assert.Equal("Good condition", returned.Cells["remarks"].Value);
@@ -49,7 +44,7 @@ namespace LibraryManagementSystem.Tests
             {
                 var form = new ReturnForm();
                 form.Show();
-                Grid(form, "dgvBorrowBook").Rows[0].Selected = true;
+                Ui.Find<DataGridView>(form, "dgvBorrowBook").Rows[0].Selected = true;
                 var messages = Ui.Press(form, "btnReturnBook");
                 Assert.Contains("Fine amount: ", messages[0]);
                 Assert.Contains("2.00", messages[0]);
@@ -69,7 +64,7 @@ namespace LibraryManagementSystem.Tests
                 Assert.Equal(new[] { "Please select a book to return." }, Ui.Press(form, "btnReturnBook"));
                 Db.Loan("Alice", "Dune", 1);
                 Assert.Empty(Ui.Press(form, "btnRefresh"));
-                Assert.Equal("Dune", Grid(form, "dgvBorrowBook").Rows[0].Cells["book_title"].Value);
+                Assert.Equal("Dune", Ui.Find<DataGridView>(form, "dgvBorrowBook").Rows[0].Cells["book_title"].Value);
                 form.Dispose();
             });
             Assert.Equal(0L, Db.Scalar("SELECT COUNT(*) FROM returns"));
