@@ -1,3 +1,4 @@
+using System.Configuration;
 using MySql.Data.MySqlClient;
 
 namespace LibraryManagementSystem
@@ -7,11 +8,15 @@ namespace LibraryManagementSystem
     /// </summary>
     public static class DatabaseConnection
     {
+        /// <summary>The connection string named LibraryManagement in the program's config file.</summary>
+        public static string ConnectionString
+        {
+            get { return ConfigurationManager.ConnectionStrings["LibraryManagement"].ConnectionString; }
+        }
+
         public static MySqlConnection GetConnection()
         {
-            return new MySqlConnection(
-                "server=localhost;port=3306;user=root;password=;database=library_management;"
-            );
+            return new MySqlConnection(ConnectionString);
         }
     }
 }

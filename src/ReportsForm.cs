@@ -9,7 +9,7 @@ namespace LibraryManagementSystem
     public partial class ReportsForm : Form
     {
         private MySqlConnection connection;
-        private string connectionString = "Server=localhost;Database=library_management;Uid=root;Pwd=;";
+        private string connectionString = DatabaseConnection.ConnectionString;
         private DataTable originalDataTable;
 
         public ReportsForm()

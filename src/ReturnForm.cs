@@ -10,7 +10,7 @@ namespace LibraryManagementSystem
         private MySqlConnection connection;
         private MySqlCommand command;
         private MySqlDataReader reader;
-        private string connectionString = "Server=localhost;Database=library_management;Uid=root;Pwd=;";
+        private string connectionString = DatabaseConnection.ConnectionString;
 
         public ReturnForm()
         {
