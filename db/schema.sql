@@ -43,5 +43,7 @@ CREATE TABLE IF NOT EXISTS fines (
     paid_status VARCHAR(20) NOT NULL DEFAULT 'Pending'
 );
 
--- The login of a fresh install; a password changed later is kept.
-INSERT IGNORE INTO users (username, password) VALUES ('admin', 'admin');
+-- The login of a fresh install, admin with the password admin, hashed as PasswordHash does;
+-- a password changed later is kept.
+INSERT IGNORE INTO users (username, password)
+VALUES ('admin', '9atT60a4sfCRWFi7Q09uKg==:XsY5grl72Tnf8GfE8AopgcvIl49/mlGYO2eTIrn/H6Y=');

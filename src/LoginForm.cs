@@ -64,16 +64,15 @@ namespace LibraryManagementSystem
                 {
                     connection.Open();
 
-                    string query = "SELECT * FROM users WHERE username = @username AND password = @password";
+                    string query = "SELECT password FROM users WHERE username = @username";
 
                     using (var command = new MySqlCommand(query, connection))
                     {
                         command.Parameters.AddWithValue("@username", username);
-                        command.Parameters.AddWithValue("@password", password);
 
                         using (var reader = command.ExecuteReader())
                         {
-                            if (reader.Read()) // Login successful
+                            if (reader.Read() && PasswordHash.Matches(password, reader.GetString(0))) // Login successful
                             {
                                 MessageBox.Show("Welcome Admin!", "Login Successful", MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 SaveCredentials(); // Save credentials BEFORE hiding

@@ -33,7 +33,7 @@ namespace LibraryManagementSystem
 
                     using (var command = new MySqlCommand(query, connection))
                     {
-                        command.Parameters.AddWithValue("@password", newPassword);
+                        command.Parameters.AddWithValue("@password", PasswordHash.Create(newPassword));
                         command.Parameters.AddWithValue("@username", username);
 
                         if (command.ExecuteNonQuery() == 0)

@@ -11,6 +11,7 @@ namespace LibraryManagementSystem.Tests
         public static void Reset()
         {
             Execute("DELETE FROM fines; DELETE FROM returns; DELETE FROM borrow; DELETE FROM books; DELETE FROM members; DELETE FROM users");
+            // Stored as it is, as a password from before hashing; a password reset stores a hash.
             Execute("INSERT INTO users (username, password) VALUES (@p0, @p1)", "admin", "admin");
         }
 

@@ -124,6 +124,7 @@ namespace LibraryManagementSystem.Tests
                 var login = new LoginForm();
                 login.Show();
                 Assert.Equal(new[] { "Password has been reset." }, ResetPassword(login, "admin", "secret"));
+                Assert.NotEqual("secret", Db.Scalar("SELECT password FROM users WHERE username = 'admin'"));
                 Assert.Equal(new[] { "Invalid username or password." }, LogIn(login, "admin", "admin"));
                 Assert.Equal(new[] { "Welcome Admin!" }, LogIn(login, "admin", "secret"));
                 Ui.Open<MainForm>().Dispose();
