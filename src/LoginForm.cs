@@ -1,4 +1,6 @@
 using System;
+using System.Security.Cryptography;
+using System.Text;
 using System.Windows.Forms;
 using MySql.Data.MySqlClient;
 
@@ -20,16 +22,34 @@ namespace LibraryManagementSystem
             if (Properties.Settings.Default.RememberMe)
             {
                 txtUsername.Text = Properties.Settings.Default.SavedUsername;
-                txtPassword.Text = Properties.Settings.Default.SavedPassword;
+                txtPassword.Text = Unprotect(Properties.Settings.Default.SavedPassword);
                 chkRememberMe.Checked = true;
             }
         }
+        // The saved password is encrypted for the current user; one saved before that is read as it is.
+        private static string Protect(string password)
+        {
+            return Convert.ToBase64String(ProtectedData.Protect(Encoding.UTF8.GetBytes(password), null, DataProtectionScope.CurrentUser));
+        }
+
+        private static string Unprotect(string saved)
+        {
+            try
+            {
+                return Encoding.UTF8.GetString(ProtectedData.Unprotect(Convert.FromBase64String(saved), null, DataProtectionScope.CurrentUser));
+            }
+            catch (Exception ex) when (ex is FormatException || ex is CryptographicException)
+            {
+                return saved;
+            }
+        }
+
         private void SaveCredentials()
         {
             if (chkRememberMe.Checked)
             {
                 Properties.Settings.Default.SavedUsername = txtUsername.Text;
-                Properties.Settings.Default.SavedPassword = txtPassword.Text; 
+                Properties.Settings.Default.SavedPassword = Protect(txtPassword.Text);
                 Properties.Settings.Default.RememberMe = true;
             }
             else

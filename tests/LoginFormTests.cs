@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Configuration;
 using System.Linq;
 using System.Windows.Forms;
 using Xunit;
@@ -83,6 +84,9 @@ namespace LibraryManagementSystem.Tests
                 var login = new LoginForm();
                 login.Show();
                 LogIn(login, "admin", "admin", remember: true);
+                var settings = (ApplicationSettingsBase)typeof(LoginForm).Assembly
+                    .GetType("LibraryManagementSystem.Properties.Settings").GetProperty("Default").GetValue(null);
+                Assert.NotEqual("admin", settings["SavedPassword"]);
                 Ui.Open<MainForm>().Dispose();
                 login.Dispose();
 
