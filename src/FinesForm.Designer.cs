@@ -140,14 +140,17 @@ namespace LibraryManagementSystem
             dgvFines.Name = "dgvFines";
             dgvFines.RowHeadersWidth = 70;
             dgvFines.RowTemplate.Height = 50;
+            dgvFines.SelectionMode = DataGridViewSelectionMode.FullRowSelect;
             dgvFines.Size = new Size(545, 400);
             dgvFines.TabIndex = 32;
             dgvFines.CellContentClick += dgvFines_CellContentClick;
             // 
             // nudAmountOfPayment
             // 
+            nudAmountOfPayment.DecimalPlaces = 2;
             nudAmountOfPayment.Font = new Font("Segoe UI", 12F);
             nudAmountOfPayment.Location = new Point(809, 190);
+            nudAmountOfPayment.Maximum = new decimal(new int[] { 99999999, 0, 0, 0 });
             nudAmountOfPayment.Name = "nudAmountOfPayment";
             nudAmountOfPayment.Size = new Size(404, 34);
             nudAmountOfPayment.TabIndex = 33;

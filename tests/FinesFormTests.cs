@@ -12,14 +12,15 @@ namespace LibraryManagementSystem.Tests
         public FinesFormTests()
         {
             Db.Reset();
-            int loan = Db.Loan("Alice", "Dune", 16);
-            Db.Execute("INSERT INTO returns (borrow_id, return_date, fine_amount) VALUES (@p0, CURDATE(), 2)", loan);
-            fine = Db.Execute("INSERT INTO fines (borrow_id, fine_amount) VALUES (@p0, 2)", loan);
+            int loan = Db.Loan("Alice", "Dune", 164);
+            Db.Execute("INSERT INTO returns (borrow_id, return_date, fine_amount) VALUES (@p0, CURDATE(), 150)", loan);
+            fine = Db.Execute("INSERT INTO fines (borrow_id, fine_amount) VALUES (@p0, 150)", loan);
         }
 
         private static List<string> Pay(FinesForm form, decimal amount)
         {
-            Ui.Find<DataGridView>(form, "dgvFines").Rows[0].Selected = true;
+            var fines = Ui.Find<DataGridView>(form, "dgvFines");
+            fines.CurrentCell = fines.Rows[0].Cells["memberName"];
             Ui.Find<NumericUpDown>(form, "nudAmountOfPayment").Value = amount;
             return Ui.Press(form, "btnPay");
         }
@@ -33,19 +34,19 @@ namespace LibraryManagementSystem.Tests
                 form.Show();
                 var fines = Ui.Find<DataGridView>(form, "dgvFines");
                 Assert.Equal("Alice", fines.Rows[0].Cells["memberName"].Value);
-                Assert.Equal(new[] { "Payment processed successfully!" }, Pay(form, 1));
+                Assert.Equal(new[] { "Payment processed successfully!" }, Pay(form, 0.5m));
                 Assert.Equal("Partial", fines.Rows[0].Cells["status"].Value);
-                Assert.Equal(1m, fines.Rows[0].Cells["balance"].Value);
-                Assert.Equal("Partial", Db.Scalar("SELECT paid_status FROM fines WHERE fine_id = @p0 AND amount_paid = 1", fine));
-                Assert.Equal(new[] { "Payment processed successfully!" }, Pay(form, 1));
+                Assert.Equal(149.5m, fines.Rows[0].Cells["balance"].Value);
+                Assert.Equal("Partial", Db.Scalar("SELECT paid_status FROM fines WHERE fine_id = @p0 AND amount_paid = 0.5", fine));
+                Assert.Equal(new[] { "Payment processed successfully!" }, Pay(form, 149.5m));
                 Assert.DoesNotContain(fines.Rows.Cast<DataGridViewRow>(), row => fine.Equals(row.Cells["fineId"].Value));
                 form.Dispose();
             });
-            Assert.Equal("Paid", Db.Scalar("SELECT paid_status FROM fines WHERE fine_id = @p0 AND amount_paid = 2", fine));
+            Assert.Equal("Paid", Db.Scalar("SELECT paid_status FROM fines WHERE fine_id = @p0 AND amount_paid = 150", fine));
         }
 
         [Theory]
-        [InlineData(3, "exceeds the remaining balance")]
+        [InlineData(151, "exceeds the remaining balance")]
         [InlineData(0, "Please enter a valid amount to pay.")]
         public void Amount_past_balance_or_zero_is_refused_and_changes_nothing(int amount, string message)
         {
