@@ -148,10 +148,12 @@ namespace LibraryManagementSystem
 
                             // Update book status
                             using (MySqlCommand cmd = new MySqlCommand(
-                                "UPDATE books SET status = 'Borrowed' WHERE book_id = @book_id", conn, transaction))
+                                "UPDATE books SET status = 'Borrowed' WHERE book_id = @book_id AND status = 'Available'", conn, transaction))
                             {
                                 cmd.Parameters.AddWithValue("@book_id", cmbBookTitle.SelectedValue);
-                                cmd.ExecuteNonQuery();
+                                // No row changes when the book was lent since the list was loaded.
+                                if (cmd.ExecuteNonQuery() == 0)
+                                    throw new Exception("The book is no longer available.");
                             }
 
                             // Lists are reloaded only after commit, so the borrowed book leaves
