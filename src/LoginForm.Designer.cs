@@ -39,7 +39,7 @@ namespace LibraryManagementSystem
             btnForgotPassword = new Button();
             LoginPanel = new Panel();
             chkRememberMe = new CheckBox();
-            label2 = new Label();
+            lblLogin = new Label();
             LoginPanel.SuspendLayout();
             SuspendLayout();
             // 
@@ -125,7 +125,7 @@ namespace LibraryManagementSystem
             LoginPanel.Controls.Add(btnLogin);
             LoginPanel.Controls.Add(btnForgotPassword);
             LoginPanel.Controls.Add(chkRememberMe);
-            LoginPanel.Controls.Add(label2);
+            LoginPanel.Controls.Add(lblLogin);
             LoginPanel.ForeColor = SystemColors.ActiveCaptionText;
             LoginPanel.Location = new Point(418, 153);
             LoginPanel.Name = "LoginPanel";
@@ -144,19 +144,19 @@ namespace LibraryManagementSystem
             chkRememberMe.TabIndex = 3;
             chkRememberMe.Text = "Remember Me";
             chkRememberMe.UseVisualStyleBackColor = true;
-            chkRememberMe.CheckedChanged += checkBox1_CheckedChanged;
+            chkRememberMe.CheckedChanged += chkRememberMe_CheckedChanged;
             // 
-            // label2
+            // lblLogin
             // 
-            label2.AutoSize = true;
-            label2.Font = new Font("Segoe UI", 16.2F, FontStyle.Bold);
-            label2.ForeColor = Color.FromArgb(0, 122, 204);
-            label2.Location = new Point(166, 31);
-            label2.Name = "label2";
-            label2.Size = new Size(90, 38);
-            label2.TabIndex = 2;
-            label2.Text = "Login";
-            label2.Click += label2_Click;
+            lblLogin.AutoSize = true;
+            lblLogin.Font = new Font("Segoe UI", 16.2F, FontStyle.Bold);
+            lblLogin.ForeColor = Color.FromArgb(0, 122, 204);
+            lblLogin.Location = new Point(166, 31);
+            lblLogin.Name = "lblLogin";
+            lblLogin.Size = new Size(90, 38);
+            lblLogin.TabIndex = 2;
+            lblLogin.Text = "Login";
+            lblLogin.Click += lblLogin_Click;
             // 
             // LoginForm
             // 
@@ -191,7 +191,7 @@ namespace LibraryManagementSystem
         private Button btnLogin;
         private Button btnForgotPassword;
         private Panel LoginPanel;
-        private Label label2;
+        private Label lblLogin;
         private CheckBox chkRememberMe;
     }
 }

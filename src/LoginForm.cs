@@ -149,12 +149,12 @@ namespace LibraryManagementSystem
             }
         }
 
-        private void label2_Click(object sender, EventArgs e)
+        private void lblLogin_Click(object sender, EventArgs e)
         {
 
         }
 
-        private void checkBox1_CheckedChanged(object sender, EventArgs e)
+        private void chkRememberMe_CheckedChanged(object sender, EventArgs e)
         {
 
         }
