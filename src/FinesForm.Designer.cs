@@ -36,7 +36,7 @@ namespace LibraryManagementSystem
             labelMemName = new Label();
             dtpDateOfPayment = new DateTimePicker();
             labelDateOfPayment = new Label();
-            txtAddress = new TextBox();
+            txtMemName = new TextBox();
             labelAmountToPay = new Label();
             btnPay = new Button();
             dgvFines = new DataGridView();
@@ -92,15 +92,15 @@ namespace LibraryManagementSystem
             labelDateOfPayment.Text = "Date of Payment:";
             labelDateOfPayment.Click += labelDateOfPayment_Click;
             // 
-            // txtAddress
+            // txtMemName
             // 
-            txtAddress.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
-            txtAddress.AutoCompleteSource = AutoCompleteSource.CustomSource;
-            txtAddress.Font = new Font("Segoe UI", 12F);
-            txtAddress.Location = new Point(810, 144);
-            txtAddress.Name = "txtAddress";
-            txtAddress.Size = new Size(404, 34);
-            txtAddress.TabIndex = 28;
+            txtMemName.AutoCompleteMode = AutoCompleteMode.SuggestAppend;
+            txtMemName.AutoCompleteSource = AutoCompleteSource.CustomSource;
+            txtMemName.Font = new Font("Segoe UI", 12F);
+            txtMemName.Location = new Point(810, 144);
+            txtMemName.Name = "txtMemName";
+            txtMemName.Size = new Size(404, 34);
+            txtMemName.TabIndex = 28;
             // 
             // labelAmountToPay
             // 
@@ -166,7 +166,7 @@ namespace LibraryManagementSystem
             Controls.Add(dgvFines);
             Controls.Add(btnPay);
             Controls.Add(labelAmountToPay);
-            Controls.Add(txtAddress);
+            Controls.Add(txtMemName);
             Controls.Add(dtpDateOfPayment);
             Controls.Add(labelDateOfPayment);
             Controls.Add(labelMemName);
@@ -186,7 +186,7 @@ namespace LibraryManagementSystem
         private Label labelMemName;
         private DateTimePicker dtpDateOfPayment;
         private Label labelDateOfPayment;
-        private TextBox txtAddress;
+        private TextBox txtMemName;
         private NumericUpDown nudAmountOfPayment;
         private Label labelAmountToPay;
         private Button btnPay;
