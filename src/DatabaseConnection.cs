@@ -8,15 +8,10 @@ namespace LibraryManagementSystem
     /// </summary>
     public static class DatabaseConnection
     {
-        /// <summary>The connection string named LibraryManagement in the program's config file.</summary>
-        public static string ConnectionString
-        {
-            get { return ConfigurationManager.ConnectionStrings["LibraryManagement"].ConnectionString; }
-        }
-
+        /// <summary>Uses the connection string named LibraryManagement in the program's config file.</summary>
         public static MySqlConnection GetConnection()
         {
-            return new MySqlConnection(ConnectionString);
+            return new MySqlConnection(ConfigurationManager.ConnectionStrings["LibraryManagement"].ConnectionString);
         }
     }
 }

@@ -9,13 +9,12 @@ namespace LibraryManagementSystem
     public partial class ReportsForm : Form
     {
         private MySqlConnection connection;
-        private string connectionString = DatabaseConnection.ConnectionString;
         private DataTable originalDataTable;
 
         public ReportsForm()
         {
             InitializeComponent();
-            connection = new MySqlConnection(connectionString);
+            connection = DatabaseConnection.GetConnection();
             this.Load += new EventHandler(ReportsForm_Load);
             // This runs after InitializeComponent because it repositions dgvTransactions, which
             // InitializeComponent creates.

@@ -10,12 +10,11 @@ namespace LibraryManagementSystem
         private MySqlConnection connection;
         private MySqlCommand command;
         private MySqlDataReader reader;
-        private string connectionString = DatabaseConnection.ConnectionString;
 
         public ReturnForm()
         {
             InitializeComponent();
-            connection = new MySqlConnection(connectionString);
+            connection = DatabaseConnection.GetConnection();
             // This runs before ReturnForm_Load sets the picker to DateTime.Now, so the first fines
             // use the picker's designer default value.
             LoadBorrowedBooks();
